@@ -1,4 +1,6 @@
 using System;
+using System.Activities;
+using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
@@ -14,6 +16,16 @@ namespace OrderProcess.Tests
             Console.SetIn(new StringReader("\n"));
             typeof(Orders).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
             Assert.Contains("Press Any Key Continue", output.ToString());
+        }
+
+        [Fact]
+        public void WorkflowReturnsSumOfPriceTimesQuantity()
+        {
+            var order = new Orders();
+            order.Items.Add(new OrderItem() { Price = 30, Quantity = 2 });
+            order.Items.Add(new OrderItem() { Price = 0.1m, Quantity = 3 });
+            var outputs = WorkflowInvoker.Invoke(new Workflow1(), new Dictionary<string, object>() { { "MyOrder", order } });
+            Assert.Equal(60.3m, (decimal)outputs["TotalAmount"]);
         }
     }
 }
