@@ -2,9 +2,6 @@ using System;
 
 namespace OrderProcess
 {
-    /// <summary>
-    /// Price is decimal so line totals such as 30 × 2 add up without binary rounding.
-    /// </summary>
     public class CustomException : Exception
     {
         public CustomException()
